@@ -149,7 +149,7 @@ namespace PCOptimizer
             // This path names a single display entry under adapter 0000; only that exact entry is
             // created or written.
             RegistryKey key5 = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Control\\Class\\{4d36e968-e325-11ce-bfc1-08002be10318}\\0000\\DAL2_DATA__2_0\\DisplayPath_4\\EDID_D109_78E9\\Option");
-            key5.SetValue("ProtectionControl", 100000001000000L, RegistryValueKind.DWord);
+            key5.SetValue("ProtectionControl", 100000001000000L, RegistryValueKind.QWord);
             RegistryKey key6 = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Services\\amdlog");
             // Start 4 is the Disabled service start type; it applies to later starts and does not
             // stop a service that is already running.
