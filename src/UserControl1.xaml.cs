@@ -72,6 +72,7 @@ namespace PCOptimizer
 			// Start returns as soon as the process is launched, so the message below appears while
 			// the scan is still running.
 			processObj.Start();
+			processObj.Dispose();
 
 			MessageBoxResult rs = MessageBox.Show("PC Scan Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
 
@@ -93,6 +94,7 @@ namespace PCOptimizer
 			processObj.StartInfo = startInfo;
 			processObj.StartInfo.UseShellExecute = false;
 			processObj.Start();
+			processObj.Dispose();
 
 			MessageBoxResult rs = MessageBox.Show("Health Restore Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
 		}
@@ -115,6 +117,7 @@ namespace PCOptimizer
 			processObj.StartInfo = startInfo;
 			processObj.StartInfo.UseShellExecute = false;
 			processObj.Start();
+			processObj.Dispose();
 		}
 	}
 }

@@ -175,7 +175,7 @@ namespace PCOptimizer
             RegistryKey key6 = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Personalization\\Settings");
             key6.SetValue("AcceptedPrivacyPolicy", 0x00000000, RegistryValueKind.DWord);
             RegistryKey key7 = Registry.CurrentUser.CreateSubKey("Control Panel\\Desktop");
-            key7.SetValue("JPEGImportQuality", 0x00000100, RegistryValueKind.DWord);
+            key7.SetValue("JPEGImportQuality", 0x00000064, RegistryValueKind.DWord);
             RegistryKey key8 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Policies\\Mozilla\\Firefox");
             key8.SetValue("DisableAppUpdate", 0x00000001, RegistryValueKind.DWord);
             RegistryKey key9 = Registry.CurrentUser.CreateSubKey("Control Panel\\Accessibility");
