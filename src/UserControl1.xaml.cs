@@ -74,7 +74,7 @@ namespace PCOptimizer
 			processObj.Start();
 			processObj.Dispose();
 
-			MessageBoxResult rs = MessageBox.Show("PC Scan Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
+			MessageBox.Show("PC Scan Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
 
 		}
 
@@ -96,7 +96,7 @@ namespace PCOptimizer
 			processObj.Start();
 			processObj.Dispose();
 
-			MessageBoxResult rs = MessageBox.Show("Health Restore Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
+			MessageBox.Show("Health Restore Undergoing, please move onto the next tweaks", "Alrilio's PC Optimizer");
 		}
 
 		private void Button_Click_8(object sender, RoutedEventArgs e) // CREATE RESTORE POINT

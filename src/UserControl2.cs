@@ -71,14 +71,14 @@ namespace PCOptimizer
             key3.SetValue("powermizerlevelac", 0x00000001, RegistryValueKind.DWord);
             RegistryKey key4 = Registry.LocalMachine.CreateSubKey("system\\currentcontrolset\\control\\class\\{4d36e968-e325-11ce-bfc1-08002be10318}\\0000");
             key4.SetValue("perflevelsrc", 0x0000222a, RegistryValueKind.DWord);
-            MessageBoxResult popupmessage = MessageBox.Show("Power Mizer Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Power Mizer Disabled", "Alrilio's PC Optimizer");
         }
 
         private void slowdowncore(object sender, RoutedEventArgs e) // Core Slowdown
         {
             RegistryKey key1 = Registry.LocalMachine.CreateSubKey("system\\currentcontrolset\\control\\class\\{4d36e968-e325-11ce-bfc1-08002be10318}\\0000");
             key1.SetValue("enablecoreslowdown", 0x00000000, RegistryValueKind.DWord);
-            MessageBoxResult popupmessage = MessageBox.Show("Core Slowdown Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Core Slowdown Disabled", "Alrilio's PC Optimizer");
         }
 
         private void preemptions(object sender, RoutedEventArgs e) // Preemptions
@@ -96,7 +96,7 @@ namespace PCOptimizer
             RegistryKey key5 = Registry.LocalMachine.CreateSubKey("system\\currentcontrolset\\control\\class\\{4d36e968-e325-11ce-bfc1-08002be10318}\\0000");
             key5.SetValue("EnableRID61684", 0x00000001, RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Preemptions Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Preemptions Disabled", "Alrilio's PC Optimizer");
         }
 
         private void amd1(object sender, RoutedEventArgs e) // AMD1
@@ -122,7 +122,7 @@ namespace PCOptimizer
             RegistryKey key9 = Registry.LocalMachine.CreateSubKey("system\\currentcontrolset\\control\\class\\{4d36e968-e325-11ce-bfc1-08002be10318}\\0000");
             key9.SetValue("KMD_DeLagEnabled", 0x00000000, RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Power Saving Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Power Saving Disabled", "Alrilio's PC Optimizer");
         }
 
         private void amd2(object sender, RoutedEventArgs e) // AMD2
@@ -133,7 +133,7 @@ namespace PCOptimizer
             // TFQ below.
             key1.SetValue("ShaderCache", 0x00000c80, RegistryValueKind.DWord);
             
-            MessageBoxResult popupmessage = MessageBox.Show("Shader Cache Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Shader Cache Disabled", "Alrilio's PC Optimizer");
         }
 
         private void amd3(object sender, RoutedEventArgs e) // AMD Tess
@@ -155,7 +155,7 @@ namespace PCOptimizer
             // stop a service that is already running.
             key6.SetValue("Start", 0x00000004, RegistryValueKind.DWord);
 
-            MessageBoxResult PopUpMessage = MessageBox.Show("Tesselation Optimized", "Alrilio's PC Optimizer");
+            MessageBox.Show("Tesselation Optimized", "Alrilio's PC Optimizer");
         }
 
         private void windows1(object sender, RoutedEventArgs e) // Unnecessary Settings
@@ -209,7 +209,7 @@ namespace PCOptimizer
             RegistryKey key19 = Registry.CurrentUser.CreateSubKey("Control Panel\\Mouse");
             key19.SetValue("MouseThreshold2", "0", RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Unnecessary Settings Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Unnecessary Settings Disabled", "Alrilio's PC Optimizer");
         }
 
         private void windows2(object sender, RoutedEventArgs e) // Services
@@ -239,7 +239,7 @@ namespace PCOptimizer
             RegistryKey key10 = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Services\\Steam Client Service");
             key10.SetValue("Start", 3, RegistryValueKind.DWord);
             
-            MessageBoxResult popupmessage = MessageBox.Show("Services Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Services Disabled", "Alrilio's PC Optimizer");
         }
 
         private void windows3(object sender, RoutedEventArgs e) // Unnecessary Updates
@@ -261,7 +261,7 @@ namespace PCOptimizer
             RegistryKey key6 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\DriverSearching");
             key6.SetValue("SearchOrderConfig", 0x00000000, RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Unnecessary Updates Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Unnecessary Updates Disabled", "Alrilio's PC Optimizer");
         }
 
         private void windows4(object sender, RoutedEventArgs e) // Game Tweaks
@@ -282,7 +282,7 @@ namespace PCOptimizer
             // just games.
             key5.SetValue("Win32PrioritySeparation", 0x00000026, RegistryValueKind.DWord);
             
-            MessageBoxResult popupmessage = MessageBox.Show("Game Tweaks Enabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Game Tweaks Enabled", "Alrilio's PC Optimizer");
         }
 
         private void gamebar1(object sender, RoutedEventArgs e) // Game Bar off
@@ -294,7 +294,7 @@ namespace PCOptimizer
             RegistryKey key2 = Registry.CurrentUser.CreateSubKey("System\\GameConfigStore");
             key2.SetValue("GameDVR_Enabled", 0x00000000, RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Game Bar Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Game Bar Disabled", "Alrilio's PC Optimizer");
         }
 
         private void gamebar2(object sender, RoutedEventArgs e) // Game Bar on
@@ -304,7 +304,7 @@ namespace PCOptimizer
             RegistryKey key2 = Registry.CurrentUser.CreateSubKey("System\\GameConfigStore");
             key2.SetValue("GameDVR_Enabled", 0x00000001, RegistryValueKind.DWord);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Game Bar Enabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Game Bar Enabled", "Alrilio's PC Optimizer");
         }
 
         private void sticky(object sender, RoutedEventArgs e) // Sticky Keys
@@ -314,7 +314,7 @@ namespace PCOptimizer
             // than merging with the current value.
             key1.SetValue("Flags","506",RegistryValueKind.String);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Sticky Keys Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Sticky Keys Disabled", "Alrilio's PC Optimizer");
         }
 
         private void toggle(object sender, RoutedEventArgs e) // Toggle Keys
@@ -324,7 +324,7 @@ namespace PCOptimizer
             // set.
             key1.SetValue("Flags","34", RegistryValueKind.String);
 
-            MessageBoxResult popupmessage = MessageBox.Show("Toggle Keys Disabled", "Alrilio's PC Optimizer");
+            MessageBox.Show("Toggle Keys Disabled", "Alrilio's PC Optimizer");
         }
     }
 }
